@@ -53,7 +53,7 @@ namespace FenroNor.Model
 
             // Must run before any CashierMgr_OnCashierLoaded call, since Convert relies on this
             // map.
-            Mapper.CreateMap<CashierInfo, CashierView>(); // MAP CashierInfo to CashierView
+            Mapper.Initialize(cfg => cfg.CreateMap<CashierInfo, CashierView>()); // MAP CashierInfo to CashierView
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace FenroNor.Model
             PdfPTable phead = new PdfPTable(1);
             phead.DefaultCell.Border = Rectangle.NO_BORDER;
             imageCell.HasBorder(PdfPCell.NO_BORDER);
-            imageCell.BorderColor = BaseColor.WHITE;
+            imageCell.BorderColor = BaseColor.White;
             imageCell.BorderWidth = 0f;
             phead.SpacingAfter = 40f;
             phead.AddCell(imageCell);
@@ -219,7 +219,7 @@ namespace FenroNor.Model
             System.IO.FileStream fs = new FileStream(fileName, FileMode.Create, FileAccess.Write, FileShare.None);
 
             //Dimensions de la feuille
-            Document document = new Document(iTextSharp.text.PageSize.LETTER, 0, 0, 0, 0);
+            Document document = new Document(iTextSharp.text.PageSize.Letter, 0, 0, 0, 0);
             //Ouverture du document
             PdfWriter writer = PdfWriter.GetInstance(document, fs);
             document.Open();

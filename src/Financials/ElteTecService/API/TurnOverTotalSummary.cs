@@ -4,14 +4,7 @@ namespace FenroNor.Financials.ElteTecService.API
     using System.ComponentModel;
     using System.ServiceModel;
     using System.Xml.Serialization;
-    using FenroNor.ElteTec.Service.Common;
     using FenroNor.Financials.ElteTecService.API;
-    using FenroNor.Financials.ElteTecService.ElteTecService.BLL.Exceptions;
-    using FenroNor.ElteTec.Service.Common.API.Enums;
-    using FenroNor.ElteTec.DataAccess.Common.Accessors.Infrastructure.Exceptions;
-    using FenroNor.ElteTec.DataAccess.Common.Exceptions;
-    using FenroNor.ElteTec.Service.Common.API.Settings;
-    using FenroNor.Financials.ElteTecService.ElteTecService.BLL.Managers;
 
 
     [Serializable]

@@ -1,0 +1,11 @@
+using System.Collections.ObjectModel;
+
+namespace FenroNor.Model
+{
+    /// <summary>
+    /// The rows bound to the booking grid.
+    /// </summary>
+    public class CashierList : ObservableCollection<CashierView>
+    {
+    }
+}
