@@ -43,6 +43,7 @@ namespace FenroNor
             Dispatch(() =>
             {
                 MainStatus.Text = String.Format(L10n.ErrorLoadBookings, message);
+                ButtonSearch.IsEnabled = true;
             });
         }
 
@@ -79,10 +80,11 @@ namespace FenroNor
             var cashierNameQuery = cashierName.Text;
             
             MainStatus.Text = L10n.Loading;
-            // Search and export stay disabled until Model_OnCashierLoaded runs, so a second search
-            // cannot start while one is loading and stale rows cannot be exported.
+            // Search and export stay disabled until the search ends (Model_OnCashierLoaded or
+            // Model_OnRemoteException), so a second search cannot start while one is loading and
+            // stale rows cannot be exported.
             ButtonSearch.IsEnabled = false;
-
+            MenuExport.IsEnabled = false;
             ButtonExport.IsEnabled = false;
             
             // The wait cursor covers only the call itself; if the search completes asynchronously,

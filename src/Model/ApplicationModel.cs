@@ -62,7 +62,7 @@ namespace FenroNor.Model
         /// </summary>
         internal void SearchBookings(DateTime from, DateTime to, string cashierName)
         {
-            lock (cashierList)
+            lock (syncLock)
             {
                 cashierList.Clear();
                 from = from.Date;
@@ -93,7 +93,7 @@ namespace FenroNor.Model
         /// </summary>
         private void addcashiers(IEnumerable<CashierInfo> list)
         {
-            lock (cashierList)
+            lock (syncLock)
             {
                 if (cashierList.Count() <= BOOKING_VIEW_LIMIT)
                 {
@@ -134,11 +134,9 @@ namespace FenroNor.Model
                     to = cashier.RegistrationDate.Date;
                 }
             }
-            count = cashierList.Count();
+            count = this.CashierMgr.CashierList.Count();
             message = "";
             
-            MessageBox.Show(fileName);
-
             //Définition de la police pour le titre
             var bfTimes = BaseFont.CreateFont(BaseFont.TIMES_ROMAN, BaseFont.CP1252, false);
             var times = new iTextSharp.text.Font(bfTimes, 20);

@@ -39,7 +39,7 @@ namespace FenroNor.Model
                 return DateTime.MinValue;
 
             DateTime date;
-            if (DateTime.TryParse(value.ToString(), out date))
+            if (DateTime.TryParse(value.ToString(), culture, DateTimeStyles.None, out date))
                 return date;
             else
                 return DateTime.MinValue;

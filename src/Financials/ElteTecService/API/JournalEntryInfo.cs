@@ -8,7 +8,7 @@ namespace FenroNor.Financials.ElteTecService.API
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://finance-service.example/ElteTec/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://visit.com/ElteTec/")]
     public class JournalEntryInfo : object, System.ComponentModel.INotifyPropertyChanged
     {
         private int actorIDField;
@@ -44,6 +44,7 @@ namespace FenroNor.Financials.ElteTecService.API
             }
         }
         [System.Xml.Serialization.XmlArrayAttribute(Order = 2)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(typeof(JournalEntryRow))]
         public object[] rows
         {
             get
