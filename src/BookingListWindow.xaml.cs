@@ -77,8 +77,6 @@ namespace FenroNor
                 return;
             }
 
-            var cashierNameQuery = cashierName.Text;
-            
             MainStatus.Text = L10n.Loading;
             // Search and export stay disabled until the search ends (Model_OnCashierLoaded or
             // Model_OnRemoteException), so a second search cannot start while one is loading and
@@ -133,8 +131,8 @@ namespace FenroNor
                 if (isOverflow)
                 {
                     // When the result is cut off, the message shows the returned count and the
-                    // fixed limit 5.
-                    MainStatus.Text = String.Format(L10n.BookingsOverflowLimit, updateCount, 5);
+                    // limit.
+                    MainStatus.Text = String.Format(L10n.BookingsOverflowLimit, updateCount, ApplicationModel.BOOKING_VIEW_LIMIT);
                 }
                 else 
                 {
@@ -172,19 +170,19 @@ namespace FenroNor
 
                 if (hasExportSucceeded)
                 {
-                    var dialog = System.Windows.MessageBox.Show(this, 
-                                                                String.Format(L10n.ExportSuccessful, exportedCount), 
-                                                                L10n.ExportResult, 
-                                                                MessageBoxButton.OK, 
-                                                                MessageBoxImage.Information);    
+                    System.Windows.MessageBox.Show(this, 
+                                                   String.Format(L10n.ExportSuccessful, exportedCount), 
+                                                   L10n.ExportResult, 
+                                                   MessageBoxButton.OK, 
+                                                   MessageBoxImage.Information);    
                 }
                 else 
                 {
-                    var dialog = System.Windows.MessageBox.Show(this,
-                                                                String.Format(L10n.ExportFailed, exportError),
-                                                                L10n.ExportResult,
-                                                                MessageBoxButton.OK,
-                                                                MessageBoxImage.Hand);    
+                    System.Windows.MessageBox.Show(this,
+                                                   String.Format(L10n.ExportFailed, exportError),
+                                                   L10n.ExportResult,
+                                                   MessageBoxButton.OK,
+                                                   MessageBoxImage.Hand);    
                 }
                 
             }
