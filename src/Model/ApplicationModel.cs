@@ -107,8 +107,7 @@ namespace FenroNor.Model
 
         private CashierView Convert(CashierInfo cashierInfo)
         {
-            var cashierView = Mapper.Map<CashierView>(cashierInfo);
-            return cashierView;
+            return Mapper.Map<CashierView>(cashierInfo);
         }
         #endregion Event Handling
 
@@ -145,7 +144,7 @@ namespace FenroNor.Model
             var bfHelve = BaseFont.CreateFont(BaseFont.HELVETICA, BaseFont.CP1252, false);
             var helve = new iTextSharp.text.Font(bfHelve, 8);
             // Insertion d'une image 
-            decimal total = (decimal)0;
+            decimal total = 0;
             // Relative path, resolved against the process's current directory.
             Image img = Image.GetInstance("ressources/logo.jpg");
             img.ScalePercent(30f);
@@ -219,7 +218,7 @@ namespace FenroNor.Model
             //Dimensions de la feuille
             Document document = new Document(iTextSharp.text.PageSize.Letter, 0, 0, 0, 0);
             //Ouverture du document
-            PdfWriter writer = PdfWriter.GetInstance(document, fs);
+            PdfWriter.GetInstance(document, fs);
             document.Open();
 
             //Logo
